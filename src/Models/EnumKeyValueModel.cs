@@ -1,0 +1,9 @@
+namespace Tao.Helper
+{
+    public class EnumKeyValueModel
+    {
+        public int Key { get; set; }
+
+        public string Value { get; set; }
+    }
+}
