@@ -77,5 +77,78 @@ namespace Tao.Helper
             /// </summary>
             Logo = 2
         }
+
+        /// <summary>
+        /// Watermark types as stored in the options
+        /// </summary>
+        public static class WatermarkTypes
+        {
+            public const string Text = "Text";
+            public const string Logo = "Logo";
+        }
+
+        /// <summary>
+        /// Crop anchors (ImageMagick gravity names)
+        /// </summary>
+        public static class Anchor
+        {
+            public const string Center = "Center";
+        }
+
+        /// <summary>
+        /// Watermark positions (ImageMagick gravity names)
+        /// </summary>
+        public static class WatermarkPosition
+        {
+            public const string BottomRight = "Southeast";
+        }
+
+        /// <summary>
+        /// Default option values
+        /// </summary>
+        public static class Default
+        {
+            public const string FameName = "Arial";
+            public const string ColorName = "#FFFFFFFF";
+            public const string RenameMask = "[name]_[###]";
+        }
+
+        /// <summary>
+        /// Legacy resize modes of old presets
+        /// </summary>
+        public static class ResizeMode
+        {
+            public const string Fill = "Crop";
+        }
+    }
+
+    /// <summary>
+    /// Font weights as stored in the options
+    /// </summary>
+    public static class FontWeightDefine
+    {
+        public const string Bold = "Bold";
+        public const string Normal = "Normal";
+    }
+
+    /// <summary>
+    /// Font styles as stored in the options
+    /// </summary>
+    public static class FontStyleDefine
+    {
+        public const string Italic = "Italic";
+        public const string Normal = "Normal";
+    }
+
+    /// <summary>
+    /// Output format names
+    /// </summary>
+    public static class ImageFormat
+    {
+        public const string Default = ImageCodec.SameAsSource;
+        public const string Jpeg = "JPG";
+        public const string LEGACY_JPG = "JPEG";
+        public const string Icon = "ICO";
+        public const string LEGACY_ICON = "ICON";
     }
 }

@@ -27,7 +27,7 @@ namespace Tao.ViewModels
             RegisteredName = App.AppSetting.RegisteredName;
             RegisteredEmailAddress = registeredInfo.Registered ? registeredInfo.Email : string.Empty;
             LicenseKey = registeredInfo.Registered ? registeredInfo.Code16 : string.Empty;
-            Version = string.Format(AppResources.Language.latest_version, App.CurrentVersion.ToString(3, CultureInfo.InvariantCulture));
+            Version = string.Format(AppResources.Language.latest_version, App.CurrentVersion.ToString(StringTable.StringEntry908(), CultureInfo.InvariantCulture));
 
             IsActivated = App.HasActivated;
             if (IsActivated)

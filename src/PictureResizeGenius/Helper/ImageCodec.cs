@@ -374,8 +374,8 @@ namespace Tao.Helper
                 {
                     image.Ping(filename);
                     return IsQuarterTurn((int)image.Orientation)
-                        ? new System.Drawing.Size(image.Height, image.Width)
-                        : new System.Drawing.Size(image.Width, image.Height);
+                        ? new System.Drawing.Size((int)image.Height, (int)image.Width)
+                        : new System.Drawing.Size((int)image.Width, (int)image.Height);
                 }
             }
         }
@@ -438,7 +438,7 @@ namespace Tao.Helper
             {
                 if (work.Width > maxSide || work.Height > maxSide)
                 {
-                    work.Thumbnail(maxSide, maxSide);
+                    work.Thumbnail((uint)maxSide, (uint)maxSide);
                 }
 
                 var pix = work.ToBitmapSource();
@@ -555,7 +555,7 @@ namespace Tao.Helper
             try
             {
                 var info = MagickNET.SupportedFormats.FirstOrDefault(x => x.Format == magick);
-                return info != null && info.IsWritable;
+                return info != null && info.SupportsWriting;
             }
             catch
             {

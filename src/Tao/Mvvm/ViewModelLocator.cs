@@ -50,9 +50,9 @@ namespace Tao.Mvvm
             var viewName = viewType.FullName;
             if (string.IsNullOrEmpty(viewName)) return null;
 
-            viewName = viewName.Replace(".Views.", ".");
+            viewName = viewName.Replace(".Views.", ".ViewModels.");
             string suffix = viewName.EndsWith("View", StringComparison.Ordinal)
-                ? "ViewModel" : "View";
+                ? "Model" : "ViewModel";
 
             return Type.GetType(string.Format(CultureInfo.InvariantCulture,
                 "{0}{1}, {2}", viewName, suffix, viewType.Assembly.FullName));

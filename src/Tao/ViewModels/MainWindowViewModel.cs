@@ -643,7 +643,7 @@ namespace Tao.ViewModels
             catch (Exception ex)
             {
                 LogHelper.WriteLog(typeof(MainWindowViewModel), view.Filename + Environment.NewLine + ex.Message);
-                view.Status = FileItemStatus.HasError;
+                view.Status = FileItemView.StatusFailed;
             }
 
             view.RaisePropertyChanged(StringTable.StringEntry930());
@@ -843,8 +843,8 @@ namespace Tao.ViewModels
                 {
                     Dimension = string.Format(StringTable.StringEntry929(), image.Width, image.Height),
                     Format = format,
-                    PixelWidth = image.Width,
-                    PixelHeight = image.Height,
+                    PixelWidth = (int)image.Width,
+                    PixelHeight = (int)image.Height,
                 };
 
                 byte[] encoded = null;
@@ -1114,11 +1114,11 @@ namespace Tao.ViewModels
             {
                 if (okSet.Contains(item.Filename))
                 {
-                    item.Status = FileItemStatus.Success;
+                    item.Status = FileItemView.StatusDone;
                 }
                 else if (ngSet.Contains(item.Filename))
                 {
-                    item.Status = FileItemStatus.HasError;
+                    item.Status = FileItemView.StatusFailed;
                 }
             }
         }
@@ -1153,7 +1153,7 @@ namespace Tao.ViewModels
             var window = new MessageWindow(message, Language.process_result, buttonLabel, Language.Ok, icon) { Owner = Application.Current.MainWindow };
             window.ShowDialog();
 
-            if (window.WindowResultButton == MessageBoxResult.None)
+            if (window.WindowResultButton == MessageWindow.ResultButton.Button1)
             {
                 BaseHelper.OpenUrl(targetFolder);
             }

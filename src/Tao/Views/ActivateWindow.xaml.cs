@@ -70,14 +70,14 @@ namespace Tao.Views
                 }
                 if (!FileRenamer.IsRegistered)
                 {
-                    throw new InvalidOperationException(Language.activation_verify_failed);
+                    throw new InvalidOperationException(AppResources.Language.activation_verify_failed);
                 }
 
                 App.AppSetting.RegisteredName = _vm.RegisteredName;
                 App.SaveAppSetting();
 
-                var msgWin = new MessageWindow(Language.activated_please_restart, Language.activate_info,
-                    Language.Ok, null, MessageWindow.MessageIcon.Info);
+                var msgWin = new MessageWindow(AppResources.Language.activated_please_restart, AppResources.Language.activate_info,
+                    AppResources.Language.Ok, null, MessageWindow.MessageIcon.Info);
                 msgWin.ShowDialog();
                 NeedRestart = true;
                 if (this.IsLoaded)
@@ -85,7 +85,7 @@ namespace Tao.Views
             }
             catch (Exception ex)
             {
-                var msgWin = new MessageWindow(ex.Message, Language.error, Language.Ok, null,
+                var msgWin = new MessageWindow(ex.Message, AppResources.Language.error, AppResources.Language.Ok, null,
                     MessageWindow.MessageIcon.Error);
                 msgWin.ShowDialog();
             }
@@ -97,7 +97,7 @@ namespace Tao.Views
 
         private void LicenseField_TextChanged(object sender, TextChangedEventArgs e)
         {
-            var command = _vm == null ? null : _vm.LicenseKeyChangedCommand;
+            ICommand command = _vm == null ? null : _vm.LicenseKeyChangedCommand;
             if (command != null && command.CanExecute(null))
                 command.Execute(null);
         }

@@ -324,9 +324,9 @@ namespace Tao.Views
         private void btnShortcutsClick(object sender, RoutedEventArgs e)
         {
             var msg = new MessageWindow(
-                Language.shortcuts_list,
-                Language.shortcuts,
-                Language.Ok, null, MessageWindow.MessageIcon.Info)
+                AppResources.Language.shortcuts_list,
+                AppResources.Language.shortcuts,
+                AppResources.Language.Ok, null, MessageWindow.MessageIcon.Info)
             {
                 Owner = this
             };
