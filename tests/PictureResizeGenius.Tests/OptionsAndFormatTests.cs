@@ -28,7 +28,7 @@ namespace PictureResizeGenius.Tests
             options.OutputFormat = "jpeg";
             options.OutputQuality = 101;
             options.OutputChangeCase = "Title";
-            options.RenameMask = "{name}_{####}_{date}{time}";
+            options.RenameMask = "{name}.{ext}_{####}_{date}{time}";
             options.RenameIncrement = -2;
             options.WatermarkPosition = null;
 
@@ -40,7 +40,7 @@ namespace PictureResizeGenius.Tests
             Assert.Equal("JPG", options.OutputFormat);
             Assert.Equal(85, options.OutputQuality);
             Assert.Equal("Lower", options.OutputChangeCase);
-            Assert.Equal("[name]_[####]_[odt]", options.RenameMask);
+            Assert.Equal("[name].[ext]_[####]_[odt]", options.RenameMask);
             Assert.Equal(1, options.RenameIncrement);
             Assert.Equal("Southeast", options.WatermarkPosition);
 

@@ -68,6 +68,7 @@ namespace Tao.Helper
             double w = image.Width, h = image.Height;
             double targetW = options.ResizeWidth, targetH = options.ResizeHeight;
             double scaleX, scaleY;
+            var type = options.GetResizeType();
 
             if (options.ResizeByPercent)
             {
@@ -75,7 +76,7 @@ namespace Tao.Helper
             }
             else
             {
-                switch (options.GetResizeType())
+                switch (type)
                 {
                     case BaseDefine.ResizeType.WidthHeight:
                         scaleX = targetW / w;
@@ -115,7 +116,6 @@ namespace Tao.Helper
                 image.Resize(geometry);
             }
 
-            var type = options.GetResizeType();
             if (!options.ResizeByPercent && (type == BaseDefine.ResizeType.Fill || type == BaseDefine.ResizeType.Crop))
             {
                 var cropW = Math.Min(image.Width, (uint)Math.Max(1, options.ResizeWidth));
