@@ -116,7 +116,8 @@ namespace Tao.Helper
                 image.Resize(geometry);
             }
 
-            if (!options.ResizeByPercent && (type == BaseDefine.ResizeType.Fill || type == BaseDefine.ResizeType.Crop))
+            // The anchor applies exactly where the options show it: Fill and Crop by pixels.
+            if (options.ShowAnchor)
             {
                 var cropW = Math.Min(image.Width, (uint)Math.Max(1, options.ResizeWidth));
                 var cropH = Math.Min(image.Height, (uint)Math.Max(1, options.ResizeHeight));
