@@ -1,5 +1,5 @@
 // Stand-in for ToBitmapSource() of Magick.NET.SystemWindowsMedia, a package no registry here serves.
-// It copies the picture's pixels as BGRA bytes into a WPF BitmapSource.
+// It copies the picture's pixels (of an sRGB copy where the picture is not sRGB) as BGRA bytes into a WPF BitmapSource.
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 
@@ -12,9 +12,16 @@ namespace ImageMagick
             int width = (int)image.Width;
             int height = (int)image.Height;
             byte[] pixels;
-            using (var pixelCollection = image.GetPixels())
+            using (var srgb = image.ColorSpace == ColorSpace.sRGB ? null : (MagickImage)image.Clone())
             {
-                pixels = pixelCollection.ToByteArray(PixelMapping.BGRA);
+                if (srgb != null)
+                {
+                    srgb.ColorSpace = ColorSpace.sRGB;
+                }
+                using (var pixelCollection = (srgb ?? image).GetPixels())
+                {
+                    pixels = pixelCollection.ToByteArray(PixelMapping.BGRA);
+                }
             }
             double dpiX = image.Density.X > 0 ? image.Density.ChangeUnits(DensityUnit.PixelsPerInch).X : 96;
             double dpiY = image.Density.Y > 0 ? image.Density.ChangeUnits(DensityUnit.PixelsPerInch).Y : 96;

@@ -47,6 +47,22 @@ namespace PictureResizeGenius.Tests
             }
         }
 
+        [Fact]
+        public void No_enlarge_applies_only_where_the_options_show_it()
+        {
+            var options = TestSupport.NewOptions();
+            options.ResizeChecked = true;
+            options.ResizeByPercent = true;
+            options.ResizePercent = 150;
+            options.ResizeType = "Crop";
+            options.ResizeNoEnlarge = true;
+
+            using (var image = Apply(options, new MagickImage(MagickColors.Gray, 200, 100)))
+            {
+                Assert.Equal((300u, 150u), (image.Width, image.Height));
+            }
+        }
+
         [Theory]
         [InlineData("Crop", 100, "West", "Red")]
         [InlineData("Crop", 100, "East", "Blue")]
@@ -73,13 +89,20 @@ namespace PictureResizeGenius.Tests
             }
         }
 
-        [Fact]
-        public void Text_watermark_lands_at_its_position_in_its_colour()
+        [Theory]
+        [InlineData("WM", false)]
+        [InlineData("WM", true)]
+        [InlineData("%[fx:6*7] [1]", false)]
+        [InlineData("@handle", false)]
+        [InlineData("", false)]
+        public void Text_watermark_is_drawn_as_typed_at_its_position_in_its_colour(string text, bool grayPicture)
         {
+            // A text that starts with @ must not be read from the file of that name.
+            File.WriteAllText("handle", "x");
             var options = TestSupport.NewOptions();
             options.WatermarkChecked = true;
             options.WatermarkType = BaseDefine.WatermarkTypes.Text;
-            options.WatermarkText = "WM";
+            options.WatermarkText = text;
             options.WatermarkFontFamily = "DejaVu Sans";
             options.WatermarkFontSize = 60;
             options.WatermarkBold = true;
@@ -88,21 +111,41 @@ namespace PictureResizeGenius.Tests
             options.WatermarkPosition = "Northwest";
             options.WatermarkMargin = 10;
 
-            using (var image = Apply(options, new MagickImage(MagickColors.White, 400, 300)))
+            // A white JPEG loads in the gray colour space.
+            var picture = new MagickImage(MagickColors.White, 800, 300);
+            if (grayPicture)
+            {
+                picture = new MagickImage(picture.ToByteArray(MagickFormat.Jpeg));
+                Assert.Equal(ColorSpace.Gray, picture.ColorSpace);
+            }
+
+            using (var image = Apply(options, picture))
             using (var pixels = image.GetPixels())
             {
                 var expected = new MagickColor(0x10, 0x80, 0xC0);
-                int inside = 0, outside = 0;
+                int inside = 0, outside = 0, left = int.MaxValue, right = 0;
                 for (int y = 0; y < 300; y++)
                 {
-                    for (int x = 0; x < 400; x++)
+                    for (int x = 0; x < 800; x++)
                     {
                         if (!pixels.GetPixel(x, y).ToColor().Equals(expected)) { continue; }
-                        if (x >= 10 && y >= 10 && x < 200 && y < 150) { inside++; } else { outside++; }
+                        if (x >= 10 && y >= 10 && x < 600 && y < 150) { inside++; } else { outside++; }
+                        left = Math.Min(left, x);
+                        right = Math.Max(right, x);
                     }
                 }
-                Assert.True(inside > 100, "the text was not drawn in its colour at the top left: " + inside);
                 Assert.Equal(0, outside);
+                if (text.Length == 0)
+                {
+                    Assert.Equal(0, inside);
+                    return;
+                }
+                Assert.True(inside > 100, "the text was not drawn in its colour at the top left: " + inside);
+                image.Settings.FontFamily = options.WatermarkFontFamily;
+                image.Settings.FontPointsize = options.WatermarkFontSize;
+                image.Settings.FontWeight = FontWeight.Bold;
+                var width = image.FontTypeMetrics(text).TextWidth;
+                Assert.InRange(right - left + 1, width * 0.9, width);
             }
         }
 

@@ -43,6 +43,7 @@ namespace PictureResizeGenius.Tests
             var name = MainHelper.ChangeFilename(path, EveryToken, null, null, 12345);
 
             Assert.Equal("plain.png-12345-2021-03-04_05.06.07-2021-03-04_05.06.07------", name);
+            Assert.Equal("plain", MainHelper.ChangeFilename(path, "[exif_art]", null, null, 1));
         }
     }
 }

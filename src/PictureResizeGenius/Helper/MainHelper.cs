@@ -101,7 +101,7 @@ namespace Tao.Helper
             {
                 result = result.Replace(c, '_');
             }
-            return result;
+            return result.Length > 0 ? result : Path.GetFileNameWithoutExtension(filename);
         }
 
         private static IExifProfile ReadExif(string filename)

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using ImageMagick;
 using Tao.ViewModels;
 
@@ -100,7 +101,7 @@ namespace Tao.Helper
                 }
             }
 
-            if (options.ResizeNoEnlarge)
+            if (options.ResizeNoEnlarge && options.ShowNoEnlarge)
             {
                 scaleX = Math.Min(scaleX, 1);
                 scaleY = Math.Min(scaleY, 1);
@@ -133,6 +134,16 @@ namespace Tao.Helper
 
         private void AddWatermark(MagickImage image)
         {
+            if (options.WatermarkIsText && string.IsNullOrWhiteSpace(options.WatermarkText))
+            {
+                return;
+            }
+            // Composite draws nothing onto a gray colour space.
+            if (image.ColorSpace == ColorSpace.Gray || image.ColorSpace == ColorSpace.LinearGray)
+            {
+                image.ColorSpace = ColorSpace.sRGB;
+            }
+
             double scale = options.WatermarkAutoScale ? Math.Max(image.Width, image.Height) / 1000d : 1d;
 
             using (var mark = options.WatermarkType == BaseDefine.WatermarkTypes.Logo ? CreateLogoMark(scale) : CreateTextMark(scale))
@@ -167,7 +178,9 @@ namespace Tao.Helper
                 FillColor = ParseColor(options.WatermarkFontColor),
                 BackgroundColor = MagickColors.Transparent,
             };
-            return new MagickImage("label:" + options.WatermarkText, settings);
+            // label: reads %escapes, \escapes, &entities, a leading @file and a trailing [sub-image]:
+            // a backslash before each special character, and a closing one that it drops, keep the text as typed.
+            return new MagickImage("label:" + Regex.Replace(options.WatermarkText, @"[\\%@&]", @"\$0") + "\\", settings);
         }
 
         private MagickImage CreateLogoMark(double scale)
