@@ -1,7 +1,7 @@
 /*
  * Stand-in for prg_core.dll, the maker's licence core, which is not in this repository.
  * It always refuses: the copy is not registered, the trial has expired, and every key is refused.
- * Built with gcc by the test project off Windows (into x64/prg_core.dll beside the tests).
+ * Built with gcc by src/PictureResizeGenius.csproj into x64/prg_core.dll beside the program.
  */
 #include <string.h>
 
