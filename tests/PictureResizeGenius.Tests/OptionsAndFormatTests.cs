@@ -1,4 +1,10 @@
+using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using LiteDB;
+using Tao.Data;
 using Tao.Helper;
+using Tao.ViewModels;
 using Xunit;
 
 namespace PictureResizeGenius.Tests
@@ -47,6 +53,45 @@ namespace PictureResizeGenius.Tests
             options.OutputFormat = "NOSUCH";
             options.Migrate();
             Assert.Equal(ImageCodec.SameAsSource, options.OutputFormat);
+        }
+
+        [Fact]
+        public void Options_are_kept_in_the_password_store_under_id_1()
+        {
+            // As MainHelper.SaveDb writes them and MainWindowViewModel.LoadOptions reads them back.
+            // OptionsView's constructor reads the WPF App: the mapper makes it without.
+            var mapper = BsonMapper.Global;
+            BsonMapper.Global = new BsonMapper(customTypeInstantiator: RuntimeHelpers.GetUninitializedObject);
+            var path = Path.Combine(TestSupport.NewFolder(), "settings.db");
+            try
+            {
+                var options = TestSupport.NewOptions();
+                options.ResizeType = "Fill";
+                options.ResizeWidth = 640;
+                options.ResizeHeight = 480;
+                options.RenameMask = "[name]_[##]";
+                options.WatermarkFontColor = "#80FF0000";
+                options.OutputFormat = "PNG";
+                using (var db = new LocalDatabase(new LocalConnection(path) { Password = "secret" }))
+                {
+                    options.Id = 1;
+                    db.GetCollection<OptionsView>("Options").Upsert(options);
+                }
+
+                using (var db = new LocalDatabase(new LocalConnection(path) { Password = "secret" }))
+                {
+                    var kept = db.GetCollection<OptionsView>("Options").FindById(1);
+                    Assert.Equal(("Fill", 640, 480, "[name]_[##]", "#80FF0000", "PNG"),
+                        (kept.ResizeType, kept.ResizeWidth, kept.ResizeHeight, kept.RenameMask, kept.WatermarkFontColor, kept.OutputFormat));
+                }
+                Assert.Throws<LiteException>(() => new LocalDatabase(new LocalConnection(path)));
+                // LiteDB would also take a property named Id by its name: the key is marked all the same.
+                Assert.IsAssignableFrom<BsonIdAttribute>(typeof(OptionsView).GetProperty(nameof(OptionsView.Id)).GetCustomAttribute<DocumentIdAttribute>());
+            }
+            finally
+            {
+                BsonMapper.Global = mapper;
+            }
         }
     }
 }
