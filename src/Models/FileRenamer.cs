@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using App.Localization;
 
 namespace App.Shared
 {
@@ -26,7 +27,7 @@ namespace App.Shared
         public static string LoadError { get; private set; }
 
         /// <summary>The home page, where a licence is bought.</summary>
-        public static string BuyUrl => "http://www.lonking.com/";
+        public static string BuyUrl => StringTable.StringEntry259();
 
         public static bool IsRegistered => A().Registered;
 
@@ -50,11 +51,11 @@ namespace App.Shared
             {
                 if (prgState == null)
                 {
-                    var relative = Path.Combine(Environment.Is64BitProcess ? "x64" : "x86", "prg_core.dll");
+                    var relative = Path.Combine(Environment.Is64BitProcess ? StringTable.StringEntry284() : StringTable.StringEntry283(), StringTable.StringEntry285());
                     var path = Path.Combine(Path.GetDirectoryName(typeof(FileRenamer).Assembly.Location), relative);
                     if (!File.Exists(path))
                     {
-                        LoadError = relative + " not found";
+                        LoadError = relative + StringTable.StringEntry286();
                         return false;
                     }
                     try
@@ -115,30 +116,30 @@ namespace App.Shared
 
         private static byte[] Utf8(string value)
         {
-            return Encoding.UTF8.GetBytes((value ?? string.Empty) + "\0");
+            return Encoding.UTF8.GetBytes((value ?? string.Empty) + StringTable.StringEntry288());
         }
 
         private static LicenseState ReadState()
         {
             var buffer = new byte[4096];
             int length = prgState(buffer, buffer.Length);
-            if (length < 0) { throw new InvalidOperationException("prg_state failed (" + length + ")"); }
+            if (length < 0) { throw new InvalidOperationException("prg_state failed (" + length + StringTable.StringEntry281()); }
 
             using (var document = JsonDocument.Parse(new ReadOnlyMemory<byte>(buffer, 0, length)))
             {
                 var root = document.RootElement;
                 return new LicenseState
                 {
-                    Registered = Bool(root, "registered"),
-                    Email = Text(root, "email"),
-                    Code16 = Text(root, "code16"),
-                    ExpiryDate = Date(root, "expiry_date"),
-                    TrialDaysTotal = Number(root, "trial_days_total"),
-                    TrialDaysLeft = Number(root, "trial_days_left"),
-                    TrialExpired = Bool(root, "trial_expired"),
-                    TrialTampered = Bool(root, "trial_tampered"),
-                    TrialFirstUse = Date(root, "trial_first_use"),
-                    Message = Text(root, "message"),
+                    Registered = Bool(root, StringTable.StringEntry260()),
+                    Email = Text(root, StringTable.StringEntry261()),
+                    Code16 = Text(root, StringTable.StringEntry262()),
+                    ExpiryDate = Date(root, StringTable.StringEntry267()),
+                    TrialDaysTotal = Number(root, StringTable.StringEntry263()),
+                    TrialDaysLeft = Number(root, StringTable.StringEntry264()),
+                    TrialExpired = Bool(root, StringTable.StringEntry265()),
+                    TrialTampered = Bool(root, StringTable.StringEntry266()),
+                    TrialFirstUse = Date(root, StringTable.StringEntry268()),
+                    Message = Text(root, StringTable.StringEntry28()),
                 };
             }
         }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Media;
+using App.Localization;
 using ImageMagick;
 using Tao.AppResources;
 using Tao.Data;
@@ -16,12 +17,12 @@ namespace Tao.Helper
     public static class MainHelper
     {
         /// <summary>Serial number token of a rename mask, e.g. [###].</summary>
-        public static readonly Regex SerialPattern = new Regex(@"\[#+\]");
+        public static readonly Regex SerialPattern = new Regex(StringTable.StringEntry888());
 
         private static readonly Regex TokenPattern = new Regex(@"\[(#+|name|ext|mdt|odt|exif_(?:mnd|art|dt|ex|fn|iso))\]");
         private static readonly char[] InvalidNameChars = Path.GetInvalidFileNameChars().Concat("\"<>|:*?\\/").Distinct().ToArray();
-        private const string DateFormat = "yyyy-MM-dd_HH.mm.ss";
 
+        /// <summary>Resize type list.</summary>
         public static List<KeyValueModel> ResizeTypeInit()
         {
             return new List<KeyValueModel>
@@ -35,6 +36,7 @@ namespace Tao.Helper
             };
         }
 
+        /// <summary>Extension case list.</summary>
         public static List<KeyValueModel> ExtensionCaseInit()
         {
             return new List<KeyValueModel>
@@ -45,20 +47,22 @@ namespace Tao.Helper
             };
         }
 
+        /// <summary>Common sizes list.</summary>
         public static List<KeyValueModel> DefaultSizeInit()
         {
             var list = new List<KeyValueModel>
             {
-                new KeyValueModel { Key = "1920x1080", Value = "1920x1080 (Full HD)" },
-                new KeyValueModel { Key = "1280x720", Value = "1280x720 (HD)" },
+                new KeyValueModel { Key = StringTable.StringEntry876(), Value = StringTable.StringEntry877() },
+                new KeyValueModel { Key = StringTable.StringEntry878(), Value = StringTable.StringEntry879() },
             };
-            foreach (var size in new[] { "1600x1200", "1280x1024", "1024x768", "800x600", "640x480", "320x240", "150x112", "100x75" })
+            foreach (var size in new[] { StringTable.StringEntry880(), StringTable.StringEntry881(), StringTable.StringEntry882(), StringTable.StringEntry883(), StringTable.StringEntry884(), StringTable.StringEntry885(), StringTable.StringEntry886(), StringTable.StringEntry887() })
             {
                 list.Add(new KeyValueModel { Key = size, Value = size });
             }
             return list;
         }
 
+        /// <summary>The extension in the case that changeCase names.</summary>
         public static string ApplyExtensionCase(string ext, string changeCase)
         {
             Enum.TryParse(changeCase, out BaseDefine.ChangeCase value);
@@ -83,8 +87,8 @@ namespace Tao.Helper
                 {
                     case "name": return Path.GetFileNameWithoutExtension(filename);
                     case "ext": return Path.GetExtension(filename).TrimStart('.');
-                    case "mdt": return (modified ?? File.GetLastWriteTime(filename)).ToString(DateFormat, CultureInfo.InvariantCulture);
-                    case "odt": return (original ?? File.GetLastWriteTime(filename)).ToString(DateFormat, CultureInfo.InvariantCulture);
+                    case "mdt": return (modified ?? File.GetLastWriteTime(filename)).ToString(StringTable.StringEntry864(), CultureInfo.InvariantCulture);
+                    case "odt": return (original ?? File.GetLastWriteTime(filename)).ToString(StringTable.StringEntry864(), CultureInfo.InvariantCulture);
                     case "exif_mnd": return ExifText(exif, ExifTag.Model);
                     case "exif_art": return ExifText(exif, ExifTag.Artist);
                     case "exif_dt": return ExifText(exif, ExifTag.DateTime);
@@ -131,11 +135,11 @@ namespace Tao.Helper
         /// </summary>
         public static string MigrateRenameRule(string rule)
         {
-            if (string.IsNullOrEmpty(rule) || !rule.Contains('{')) { return rule; }
+            if (string.IsNullOrEmpty(rule) || !rule.Contains(StringTable.StringEntry865())) { return rule; }
 
-            rule = rule.Replace("{name}", "[name]").Replace("{ext}", "[ext]");
-            rule = Regex.Replace(rule, @"\{(#+)\}", "[$1]");
-            return rule.Replace("{date}", "[odt]").Replace("{time}", string.Empty);
+            rule = rule.Replace(StringTable.StringEntry866(), StringTable.StringEntry867()).Replace(StringTable.StringEntry868(), StringTable.StringEntry869());
+            rule = Regex.Replace(rule, StringTable.StringEntry870(), StringTable.StringEntry871());
+            return rule.Replace(StringTable.StringEntry872(), StringTable.StringEntry873()).Replace(StringTable.StringEntry874(), string.Empty);
         }
 
         public static void SaveDb(OptionsView options)
@@ -145,7 +149,7 @@ namespace Tao.Helper
                 using (var db = new LocalDatabase(App.dbConn))
                 {
                     options.Id = 1;
-                    db.GetCollection<OptionsView>("Options").Upsert(options);
+                    db.GetCollection<OptionsView>(StringTable.StringEntry875()).Upsert(options);
                 }
             }
             catch (Exception ex)
@@ -159,7 +163,7 @@ namespace Tao.Helper
         /// </summary>
         public static string ColorToString(Color color)
         {
-            return string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}{3:X2}", color.A, color.R, color.G, color.B);
+            return string.Format(CultureInfo.InvariantCulture, StringTable.StringEntry863(), color.A, color.R, color.G, color.B);
         }
     }
 }

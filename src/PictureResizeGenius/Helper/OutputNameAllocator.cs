@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using App.Localization;
 
 namespace Tao.Helper
 {
@@ -23,6 +24,7 @@ namespace Tao.Helper
             this.sources = new HashSet<string>(sources.Select(Path.GetFullPath), StringComparer.OrdinalIgnoreCase);
         }
 
+        /// <summary>The first free path for baseName.extension in the output folder.</summary>
         public string Allocate(string baseName, string extension)
         {
             lock (handedOut)
@@ -30,7 +32,7 @@ namespace Tao.Helper
                 var path = Path.GetFullPath(Path.Combine(folder, baseName + "." + extension));
                 for (int i = 1; !IsFree(path); i++)
                 {
-                    path = Path.GetFullPath(Path.Combine(folder, string.Format("{0}({1}).{2}", baseName, i, extension)));
+                    path = Path.GetFullPath(Path.Combine(folder, string.Format(StringTable.StringEntry895(), baseName, i, extension)));
                 }
                 handedOut.Add(path);
                 return path;

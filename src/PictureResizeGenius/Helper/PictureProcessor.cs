@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Text.RegularExpressions;
+using App.Localization;
 using ImageMagick;
 using Tao.ViewModels;
 
@@ -23,6 +24,7 @@ namespace Tao.Helper
             this.preview = preview;
         }
 
+        /// <summary>Applies the resize, resolution and watermark options to the picture.</summary>
         public void Apply(MagickImage image)
         {
             image.AutoOrient();
@@ -42,6 +44,7 @@ namespace Tao.Helper
             }
         }
 
+        /// <summary>Sets the format, quality and profiles for saving the picture as format.</summary>
         public void PrepareSave(MagickImage image, string format)
         {
             if (ImageCodec.TryGetMagickFormat(format, out var magickFormat))
@@ -54,8 +57,8 @@ namespace Tao.Helper
             }
             if (options.OutputRemoveExif)
             {
-                image.RemoveProfile("exif");
-                image.RemoveProfile("xmp");
+                image.RemoveProfile(StringTable.StringEntry893());
+                image.RemoveProfile(StringTable.StringEntry894());
             }
             if ((magickFormat == MagickFormat.Jpg || magickFormat == MagickFormat.Jpeg) && image.HasAlpha)
             {
@@ -180,7 +183,7 @@ namespace Tao.Helper
             };
             // label: reads %escapes, \escapes, &entities, a leading @file and a trailing [sub-image]:
             // a backslash before each special character, and a closing one that it drops, keep the text as typed.
-            return new MagickImage("label:" + Regex.Replace(options.WatermarkText, @"[\\%@&]", @"\$0") + "\\", settings);
+            return new MagickImage("label:" + Regex.Replace(options.WatermarkText, @"[\\%@&]", @"\$0") + StringTable.StringEntry307(), settings);
         }
 
         private MagickImage CreateLogoMark(double scale)

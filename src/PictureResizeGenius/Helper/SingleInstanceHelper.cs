@@ -1,4 +1,5 @@
 using System.Threading;
+using App.Localization;
 
 namespace Tao.Helper
 {
@@ -14,7 +15,7 @@ namespace Tao.Helper
         /// </summary>
         public static bool TryAcquire(string name)
         {
-            var candidate = new Mutex(true, "Local\\" + name + "_SingleInstance", out bool createdNew);
+            var candidate = new Mutex(true, StringTable.StringEntry896() + name + StringTable.StringEntry897(), out bool createdNew);
             if (!createdNew)
             {
                 candidate.Dispose();
