@@ -90,12 +90,13 @@ namespace PictureResizeGenius.Tests
         }
 
         [Theory]
-        [InlineData("WM", false)]
-        [InlineData("WM", true)]
-        [InlineData("%[fx:6*7] [1]", false)]
-        [InlineData("@handle", false)]
-        [InlineData("", false)]
-        public void Text_watermark_is_drawn_as_typed_at_its_position_in_its_colour(string text, bool grayPicture)
+        [InlineData("WM", ColorSpace.sRGB)]
+        [InlineData("WM", ColorSpace.Gray)]
+        [InlineData("WM", ColorSpace.CMYK)]
+        [InlineData("%[fx:6*7] [1]", ColorSpace.sRGB)]
+        [InlineData("@handle", ColorSpace.sRGB)]
+        [InlineData("", ColorSpace.sRGB)]
+        public void Text_watermark_is_drawn_as_typed_at_its_position_in_its_colour(string text, ColorSpace jpegColourSpace)
         {
             // A text that starts with @ must not be read from the file of that name.
             File.WriteAllText("handle", "x");
@@ -111,16 +112,18 @@ namespace PictureResizeGenius.Tests
             options.WatermarkPosition = "Northwest";
             options.WatermarkMargin = 10;
 
-            // A white JPEG loads in the gray colour space.
+            // A white JPEG loads in the gray colour space; a CMYK one stays CMYK.
             var picture = new MagickImage(MagickColors.White, 800, 300);
-            if (grayPicture)
+            if (jpegColourSpace != ColorSpace.sRGB)
             {
+                picture.ColorSpace = jpegColourSpace;
                 picture = new MagickImage(picture.ToByteArray(MagickFormat.Jpeg));
-                Assert.Equal(ColorSpace.Gray, picture.ColorSpace);
+                Assert.Equal(jpegColourSpace, picture.ColorSpace);
             }
 
             using (var image = Apply(options, picture))
-            using (var pixels = image.GetPixels())
+            using (var srgb = new MagickImage(image) { ColorSpace = ColorSpace.sRGB })
+            using (var pixels = srgb.GetPixels())
             {
                 var expected = new MagickColor(0x10, 0x80, 0xC0);
                 int inside = 0, outside = 0, left = int.MaxValue, right = 0;

@@ -166,6 +166,8 @@ namespace Tao.Helper
                 int margin = (int)Math.Round(options.WatermarkMargin * scale);
                 int x = gravity == Gravity.North || gravity == Gravity.South || gravity == Gravity.Center ? 0 : margin;
                 int y = gravity == Gravity.West || gravity == Gravity.East || gravity == Gravity.Center ? 0 : margin;
+                // Composite takes the mark's channels as they are: a CMYK picture needs a CMYK mark.
+                mark.ColorSpace = image.ColorSpace;
                 image.Composite(mark, gravity, x, y, CompositeOperator.Over);
             }
         }
