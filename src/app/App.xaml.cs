@@ -180,7 +180,7 @@ public partial class App : Application
     {
         try
         {
-            RestartPath = Assembly.GetEntryAssembly().Location;
+            RestartPath = Environment.ProcessPath;
         }
         catch (Exception ex)
         {
