@@ -754,6 +754,7 @@ namespace Tao.ViewModels
             if (loadOriginal)
             {
                 // Switching to another image: clear the old images before the new one is loaded (may be time-consuming)
+                _previewedFile = null;
                 ProcessedImage = null;
                 OriginalImage = null;
                 PreviewError = null;
