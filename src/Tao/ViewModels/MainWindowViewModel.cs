@@ -1357,6 +1357,7 @@ namespace Tao.ViewModels
             _filenamesSet.Remove(fileItem.Filename);
             FileItemViews.Remove(fileItem);
             RaiseListProperties();
+            UpdateNewName();
 
             if (fileItem == SelectedFileView || SelectedFileView == null)
             {
