@@ -78,8 +78,8 @@ namespace Tao.Mvvm
 
     public class DelegateCommand<T> : DelegateCommandBase
     {
-        private readonly Action<T> execute2;
-        private readonly Func<T, bool> canExecute2;
+        private readonly Action<T> execute;
+        private readonly Func<T, bool> canExecute;
 
         public DelegateCommand(Action<T> execute) : this(execute, null) { }
 
@@ -87,8 +87,8 @@ namespace Tao.Mvvm
         {
             if (execute == null) throw new ArgumentNullException("execute");
 
-            execute2 = execute;
-            canExecute2 = canExecute;
+            this.execute = execute;
+            this.canExecute = canExecute;
         }
 
         static T ConvertParameter(object parameter)
@@ -101,12 +101,12 @@ namespace Tao.Mvvm
 
         protected override bool CanExecute(object parameter)
         {
-            return canExecute2 == null || canExecute2(ConvertParameter(parameter));
+            return canExecute == null || canExecute(ConvertParameter(parameter));
         }
 
         protected override void Execute(object parameter)
         {
-            execute2(ConvertParameter(parameter));
+            execute(ConvertParameter(parameter));
         }
     }
 }
