@@ -34,7 +34,7 @@ public partial class App : Application
     public static string AppDataPath = StringTable.StringEntry1();
 
     #region Activation
-    private static bool isActivationWindowOpen;
+    private static bool isErrorWindowOpen;
 
     /// <summary>Whether the current app instance has activated a license on this machine.</summary>
     public static bool HasActivated => FileRenamer.IsRegistered;
@@ -214,10 +214,10 @@ public partial class App : Application
         LogHelper.WriteLog(typeof(App), e.Exception);
         if (MainWindow == null || !MainWindow.IsLoaded) return;
         e.Handled = true;
-        if (isActivationWindowOpen) return;
+        if (isErrorWindowOpen) return;
         try
         {
-            isActivationWindowOpen = true;
+            isErrorWindowOpen = true;
             new MessageWindow(e.Exception.Message, AppResources.Language.error, AppResources.Language.Ok, null,
                 MessageWindow.MessageIcon.Error).ShowDialog();
         }
@@ -226,7 +226,7 @@ public partial class App : Application
         }
         finally
         {
-            isActivationWindowOpen = false;
+            isErrorWindowOpen = false;
         }
     }
 
