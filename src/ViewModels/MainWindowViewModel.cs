@@ -1037,13 +1037,13 @@ namespace Tao.ViewModels
                         {
                             using (var image = ImageCodec.Load(source))
                             {
-                                ImageCodec.ReadExifDates(image, out var created, out var modified);
+                                ImageCodec.ReadExifDates(image, out var modified, out var original);
 
                                 processor.Apply(image);
 
                                 var format = ImageCodec.ResolveOutputFormat(options.OutputFormat, source);
                                 var ext = MainHelper.ApplyExtensionCase(ImageCodec.FileExtension(format), options.OutputChangeCase);
-                                var baseName = hasRename ? MainHelper.ChangeFilename(source, options.RenameMask, created, modified, options.RenameStartNo + i * serialStep) : Path.GetFileNameWithoutExtension(source);
+                                var baseName = hasRename ? MainHelper.ChangeFilename(source, options.RenameMask, modified, original, options.RenameStartNo + i * serialStep) : Path.GetFileNameWithoutExtension(source);
 
                                 var target = allocator.Allocate(baseName, ext);
                                 processor.PrepareSave(image, format);
