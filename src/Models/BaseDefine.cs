@@ -108,7 +108,7 @@ namespace Tao.Helper
         /// </summary>
         public static class Default
         {
-            public const string FameName = "Arial";
+            public const string FontName = "Arial";
             public const string ColorName = "#FFFFFFFF";
             public const string RenameMask = "[name]_[###]";
         }

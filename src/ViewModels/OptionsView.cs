@@ -421,7 +421,7 @@ namespace Tao.ViewModels
             WatermarkAngle = 0d;
             WatermarkTransparency = 0.8;
             WatermarkAutoScale = true;
-            WatermarkFontFamily = BaseDefine.Default.FameName;
+            WatermarkFontFamily = BaseDefine.Default.FontName;
             WatermarkFontColor = BaseDefine.Default.ColorName;
             WatermarkFontSize = 36d;
             WatermarkFontFontWeight = FontWeightDefine.Bold;
