@@ -315,8 +315,7 @@ namespace Tao.Helper
 
         public static MagickImage Load(string filename)
         {
-            var image = new MagickImage(filename);
-            return image;
+            return new MagickImage(filename);
         }
 
         /// <summary>
@@ -501,15 +500,14 @@ namespace Tao.Helper
             modified = null;
             original = null;
 
-            var exif = image == null ? null : image.GetExifProfile() as ExifProfile;
+            var exif = image == null ? null : image.GetExifProfile();
             if (exif == null) return;
 
             modified = ParseExifDate(exif, ExifTag.DateTime);
-            var orig = ParseExifDate(exif, ExifTag.DateTimeOriginal);
-            original = orig ?? ParseExifDate(exif, ExifTag.DateTimeDigitized);
+            original = ParseExifDate(exif, ExifTag.DateTimeOriginal) ?? ParseExifDate(exif, ExifTag.DateTimeDigitized);
         }
 
-        private static DateTime? ParseExifDate(ExifProfile exif, ExifTag<string> tag)
+        private static DateTime? ParseExifDate(IExifProfile exif, ExifTag<string> tag)
         {
             try
             {
