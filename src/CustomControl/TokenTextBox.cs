@@ -186,7 +186,6 @@ namespace Tao.CustomControl {
             var chip = FindRemovedChip(e.OriginalSource as DependencyObject);
             if (chip != null) {
                 if (chip.Parent is Paragraph paragraph) {
-                    _ = chip.ElementEnd;
                     var offset = Serialize(Document.ContentStart, chip.ElementStart).Length;
                     BeginChange();
                     try {

@@ -495,13 +495,12 @@ namespace Tao.ViewModels
         /// </summary>
         public async Task AppendFilesAsync(IEnumerable<string> items)
         {
-            var items2 = items;
             if (_isProcessing) { return; }
 
             try
             {
                 // Expand a dropped/selected folder in the background
-                var validItems = await Task.Run(() => EnumerateDroppedItems(items2));
+                var validItems = await Task.Run(() => EnumerateDroppedItems(items));
 
                 var newItems = new List<string>();
                 foreach (var filename in validItems)

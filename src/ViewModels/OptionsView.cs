@@ -462,7 +462,7 @@ namespace Tao.ViewModels
             }
             ResizeMode = null;
 
-            if (!Enum.TryParse(ResizeType, out BaseDefine.ResizeType rt))
+            if (!Enum.TryParse(ResizeType, out BaseDefine.ResizeType _))
             {
                 ResizeType = BaseDefine.ResizeType.KeepAspect.ToString();
             }
@@ -482,7 +482,7 @@ namespace Tao.ViewModels
             OutputFormat = fmt;
 
             if (OutputQuality < 10 || OutputQuality > 100) OutputQuality = 85;
-            if (!Enum.TryParse(OutputChangeCase, out BaseDefine.ChangeCase cc))
+            if (!Enum.TryParse(OutputChangeCase, out BaseDefine.ChangeCase _))
             {
                 OutputChangeCase = BaseDefine.ChangeCase.Lower.ToString();
             }
