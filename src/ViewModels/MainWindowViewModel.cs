@@ -1009,7 +1009,7 @@ namespace Tao.ViewModels
             long serialStep = Math.Max(1, options.RenameIncrement);
 
             var allocator = new OutputNameAllocator(options.OutputFolder, options.OutputOverwite, files);
-            int processed = 0;      // Files that have been started
+            int processed = 0;      // Files up to the last one started: serials go by index, and a cancelled loop leaves gaps
             int success = 0;        // Success number
             int reported = 0;       // Report completion number, including failed files
 
@@ -1029,7 +1029,7 @@ namespace Tao.ViewModels
                     Parallel.For(0, files.Count, parallelOptions, i =>
                     {
                         if (token.IsCancellationRequested) { return; }
-                        Interlocked.Increment(ref processed);
+                        lock (result) { processed = Math.Max(processed, i + 1); }
 
                         var source = files[i];
                         try
